@@ -42,10 +42,9 @@ public class Default : System.Web.UI.Page
 		// Page_Load runs on every postback, so clearing here keeps days from being added twice.
 		RadCalendar2.SpecialDays.Clear();
 		RadCalendar2.SelectedDates.Clear();
-		Telerik.Web.UI.RadCalendarDay SpecialDay = new Telerik.Web.UI.RadCalendarDay(RadCalendar2);
 		foreach (DataRow DtRow in Dt.Rows)
 		{
-			SpecialDay = new Telerik.Web.UI.RadCalendarDay(RadCalendar2);
+			Telerik.Web.UI.RadCalendarDay SpecialDay = new Telerik.Web.UI.RadCalendarDay(RadCalendar2);
 			SpecialDay.Date = Convert.ToDateTime(DtRow["CalendarDate"]);
 			SpecialDay.ToolTip = Convert.ToInt32(DtRow["SeatsAvailable"]) > 0 ?
 				Convert.ToInt32(DtRow["SeatsAvailable"]) > 1 ? DtRow["SeatsAvailable"] + " seats are available" :
