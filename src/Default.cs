@@ -34,9 +34,9 @@ public class Default : System.Web.UI.Page
 			Dt.Rows.Add(
 				DateTime.Now.AddDays(i),
 				i - 5,
-				i % 2 != 0 ? false : true,
+				i % 2 == 0,
 				i,
-				i % 2 != 0 ? false : true
+				i % 2 == 0
 			);
 		}
 		// Page_Load runs on every postback, so clearing here keeps days from being added twice.
