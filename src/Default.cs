@@ -50,7 +50,7 @@ public class Default : System.Web.UI.Page
 				Convert.ToInt32(DtRow["SeatsAvailable"]) > 1 ? DtRow["SeatsAvailable"] + " seats are available" :
 				"1 seat is available" : Convert.ToInt32(DtRow["InSchedule"]) == 0 ?
 				"Session not offered or it is a holiday." : "Seats are not available.";
-			bool IsOptIn = Convert.ToBoolean(DtRow["IsOpted"]) == true;
+			bool IsOptIn = Convert.ToBoolean(DtRow["IsOpted"]);
 			if (IsOptIn)
 			{
 				SpecialDay.IsSelected = true;
