@@ -54,7 +54,7 @@ public class Default : System.Web.UI.Page
 			if (IsOptIn)
 			{
 				SpecialDay.IsSelected = true;
-				RadCalendar2.SelectedDates.Add(new RadDate(Convert.ToDateTime(DtRow["CalendarDate"])));
+				RadCalendar2.SelectedDates.Add(new RadDate(SpecialDay.Date));
 			}
 			RadCalendar2.SpecialDays.Add(SpecialDay);
 		}
